@@ -15,7 +15,7 @@ public class SoundTouch : MonoBehaviour
 	{
 	}
 	
-	public virtual void OnMouseClick()
+	public virtual void OnMouseDown()
     {
 		gameObject.GetComponent<AudioSource>().Play();
 	}
