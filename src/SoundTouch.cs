@@ -15,9 +15,9 @@ public class SoundTouch : MonoBehaviour
 	{
 	}
 	
-	public virtual void OnMouseDown()
-    {
-		gameObject.GetComponent<AudioSource>().Play();
+	public virtual void OnMouseDown ()
+	{
+		gameObject.GetComponent<AudioSource> ().Play ();
 	}
 	
 	public virtual void Main ()

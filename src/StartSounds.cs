@@ -7,7 +7,7 @@ public class StartSounds : MonoBehaviour
 	{
 	}
 
-	public virtual void  OnMouseDown ()
+	public virtual void OnMouseDown ()
 	{
 		// Play the selected clip, one time
 		GetComponent<AudioSource> ().Play ();
